@@ -71,6 +71,8 @@ namespace UnityEngine
             return layer;
         }
 
+        public static string LayerToName(int layer) => layers.FirstOrDefault(l => l.Value == layer).Key ?? "";
+
         public static int GetMask(params string[] layerNames) => layerNames.Aggregate(0, (mask, n) => mask | 1 << NameToLayer(n));
     }
 
