@@ -27,6 +27,8 @@ public static class Game
     };
     static readonly string[] triggers = { "shoot", "startCharge", "endCharge" };
     static bool hooked;
+    // Whether the hero's isMoving was on in any frame since the last report; a hold ends released.
+    static bool moved;
 
     // Loads the scene, then runs one frame of it, so that its scripts have started; a click that
     // loads a scene does the same.
@@ -42,7 +44,12 @@ public static class Game
 
     static void Frames(int count)
     {
-        for (int i = 0; i < count; i++) Host.Step(FrameTime);
+        for (int i = 0; i < count; i++)
+        {
+            Host.Step(FrameTime);
+            var hero = GameObject.FindGameObjectWithTag("Player");
+            moved |= hero && hero.GetComponent<Animator>().GetBool("isMoving");
+        }
     }
 
     // Holds the keys that long, then releases them for one frame.
@@ -111,6 +118,7 @@ public static class Game
         else ReportLevel(report);
         report.Append("sounds:" + string.Concat(Host.Sounds.Select(s => " " + s.name)));
         Host.Sounds.Clear();
+        moved = false;
         return report.ToString();
     }
 
@@ -127,7 +135,7 @@ public static class Game
             report.AppendLine($"facing {(character.LookPosition.x < 0 ? "left" : "right")}  flipX {Scenes.HeroSprite.flipX}  sprite at {Scenes.HeroSprite.transform.localPosition}  spawn point at {character.spawnPoint.localPosition}");
             var fired = triggers.Where(animator.GetBool).ToList();
             fired.ForEach(animator.ResetTrigger);
-            report.AppendLine($"animator isMoving {animator.GetBool("isMoving")}  verticalSpeed {animator.GetFloat("verticalSpeed"):F2}  triggers: {string.Join(" ", fired)}");
+            report.AppendLine($"animator isMoving {animator.GetBool("isMoving")} (during the command {moved})  verticalSpeed {animator.GetFloat("verticalSpeed"):F2}  triggers: {string.Join(" ", fired)}");
             var hearts = hero.GetComponent<UI_hearts>();
             report.AppendLine("hearts: " + string.Join(" ", hearts.hearts.Select(h => h.sprite == hearts.fullHeart ? "full" : "empty")));
             var a = hero.GetComponent<UI_Ability>();

@@ -4,16 +4,18 @@ using UnityEngine.SceneManagement;
 public class Something : MonoBehaviour
 {
     /// <summary>
-    /// Health copied in Awake; Update compares this copy, not the live CharacterScript value.
+    /// Health read from CharacterScript in Awake and again in every Update.
     /// </summary>
     private int PlayerHealth= 3;
+    CharacterScript characterScript;
     private void Awake()
     {
-        CharacterScript characterScript = GetComponent<CharacterScript>();
+        characterScript = GetComponent<CharacterScript>();
         PlayerHealth = characterScript.Health;
     }
     void Update()
     {
+        PlayerHealth = characterScript.Health;
         // Only exactly 0 triggers the load of "Start".
         if (PlayerHealth == 0)
         {

@@ -23,7 +23,8 @@ public class EnemyTests
     public void ShootingEnemyAimsEveryTwoSecondsAndDiesFromBubbles()
     {
         Level();
-        Put(60);
+        // Right beside the enemy: its shots start two units left of it, past the hero.
+        Put(74);
         var enemy = Scenes.ShootingEnemy;
         Assert.True(Until(() => enemy.animator.GetBool("shoot"), 2));
         var shot = Assert.Single(All<Projectile>());
@@ -93,5 +94,14 @@ public class EnemyTests
         Assert.True(Until(() => character.Health == 1, 2.5f));
         Assert.True(Until(() => !hero, 2.5f));
         Assert.Equal(0, character.Health);
+    }
+
+    [Fact]
+    public void TheThirdHitReturnsToStart()
+    {
+        Level();
+        Put(60);
+        Assert.True(Until(() => Scene == "Start", 9));
+        Assert.True(Scenes.GameButton);
     }
 }
