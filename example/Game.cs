@@ -58,7 +58,7 @@ public static class Game
         foreach (var key in held) Host.Press(key);
         Wait(seconds);
         foreach (var key in held) Host.Release(key);
-        Host.Step(FrameTime);
+        Frames(1);
     }
 
     public static string Run(string line)
