@@ -126,11 +126,14 @@ public class CharacterScript : MonoBehaviour
 
         if (abilityNumber == 1)
         {
+            if (Input.GetMouseButtonDown(0))
+            {
+                // Each press counts its own hold time, also after a release in cooldown.
+                holdDuration = 0f;
+            }
+
             if (Input.GetMouseButton(0))
             {
-                // Hold time keeps adding up during cooldown and resets only on a release that
-                // fires. A 0.6 s hold released in cooldown plus a 0.5 s hold afterwards makes a
-                // big bubble.
                 holdDuration += Time.deltaTime;
             }
 
@@ -168,6 +171,11 @@ public class CharacterScript : MonoBehaviour
         }
         else if (abilityNumber == 2)
         {
+            if (Input.GetMouseButtonDown(0))
+            {
+                holdDuration = 0f;
+            }
+
             if (Input.GetMouseButton(0))
             {
                 holdDuration += Time.deltaTime;

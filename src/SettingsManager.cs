@@ -33,7 +33,7 @@ public class SettingsManager : MonoBehaviour
     private void LoadSettings()
     {
         // Загружаем сохраненные значения громкости и качества графики
-        float savedVolume = PlayerPrefs.GetFloat("Volume", 100f);  // 100% по умолчанию
+        float savedVolume = PlayerPrefs.GetFloat("Volume", 1f);  // 100% по умолчанию
         volumeSlider.value = savedVolume;
         AudioListener.volume = savedVolume;
 

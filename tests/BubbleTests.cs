@@ -20,7 +20,7 @@ public class BubbleTests
     }
 
     [Fact]
-    public void ShotsInCooldownFireNothingAndTheirHoldTimeCarriesOver()
+    public void ShotsInCooldownFireNothingAndEachPressCountsItsOwnHoldTime()
     {
         Level();
         Game.Hold(0.1f, KeyCode.Mouse0);
@@ -28,8 +28,8 @@ public class BubbleTests
         Assert.Single(All<SmallBubbleScript>());
         Game.Wait(0.5f);
         Game.Hold(0.5f, KeyCode.Mouse0);
-        Assert.Single(All<BigBubbleScript>());
-        Assert.Single(All<SmallBubbleScript>());
+        Assert.Empty(All<BigBubbleScript>());
+        Assert.Equal(2, All<SmallBubbleScript>().Length);
     }
 
     [Fact]

@@ -7,7 +7,10 @@ public class MenuTests
     [Fact]
     public void SettingsApplyAndAreSavedAndLoaded()
     {
+        PlayerPrefs.DeleteAll();
         Game.Load("Start");
+        Assert.Equal(1f, AudioListener.volume);
+        Assert.Equal(1f, Scenes.VolumeSlider.value);
         Scenes.VolumeSlider.value = 0.25f;
         Scenes.QualityDropdown.value = 1;
         Assert.Equal(0.25f, AudioListener.volume);

@@ -76,6 +76,7 @@ namespace UnityEngine
         public static int GetInt(string key, int defaultValue) => values.TryGetValue(key, out object v) && v is int i ? i : defaultValue;
         public static void SetFloat(string key, float value) => values[key] = value;
         public static void SetInt(string key, int value) => values[key] = value;
+        public static void DeleteAll() => values.Clear();
     }
 
     public static class QualitySettings
