@@ -123,15 +123,14 @@ public class CharacterScript : MonoBehaviour
             animatorOverrideController["Charge"] = charge1;
         }
 
+        if (Input.GetMouseButtonDown(0))
+        {
+            // Each press counts its own hold time, also after a release in cooldown.
+            holdDuration = 0f;
+        }
 
         if (abilityNumber == 1)
         {
-            if (Input.GetMouseButtonDown(0))
-            {
-                // Each press counts its own hold time, also after a release in cooldown.
-                holdDuration = 0f;
-            }
-
             if (Input.GetMouseButton(0))
             {
                 holdDuration += Time.deltaTime;
@@ -171,11 +170,6 @@ public class CharacterScript : MonoBehaviour
         }
         else if (abilityNumber == 2)
         {
-            if (Input.GetMouseButtonDown(0))
-            {
-                holdDuration = 0f;
-            }
-
             if (Input.GetMouseButton(0))
             {
                 holdDuration += Time.deltaTime;
