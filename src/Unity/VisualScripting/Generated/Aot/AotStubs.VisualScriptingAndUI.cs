@@ -2,7 +2,6 @@ using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Scripting;
 using System;
-using System.Reflection;
 using UnityEngine.UI;
 
 
@@ -33,9 +32,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The invoker is built with a null MethodInfo because only its type matters here.
 			// StaticFunctionInvoker<UnityEngine.Object, Boolean> appears as a closed generic type,
 			// so an ahead-of-time build has code for it when a visual script calls the operator.
-			// The cast gives the null the static type MethodInfo, so the constructor that takes a
-			// MethodInfo is the one referenced.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			// Both Invoke call shapes are named: one with the typed argument and one with only the
 			// target. That way each is kept for these type arguments, and removing either leaves
 			// that call shape unreferenced for this signature.
@@ -55,7 +52,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This invoker takes three type arguments: both operands and the Boolean result. It is
 			// a different closed type from the two-argument invoker in the conversion stub, so it
 			// has to be named on its own.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -73,7 +70,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The != operator is the negation of Unity's ==, so for the two nulls here the result
 			// is false. It is a separate operator method and needs its own reference to be kept.
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -87,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -98,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -109,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -119,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -130,7 +127,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -141,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -151,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -162,7 +159,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -173,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -183,7 +180,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -194,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -205,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -215,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -226,7 +223,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -237,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -247,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -258,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -269,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -284,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -295,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -306,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -316,7 +313,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -327,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -338,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -348,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -359,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -370,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -380,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -391,7 +388,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -402,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -412,7 +409,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -423,7 +420,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -434,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -444,7 +441,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -455,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -466,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -476,7 +473,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -487,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -498,7 +495,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -508,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -519,7 +516,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -530,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -540,7 +537,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -551,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -562,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -572,7 +569,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -583,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -594,7 +591,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -604,7 +601,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -615,7 +612,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -626,7 +623,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -636,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			var t = default(UnityEngine.Object);
 			var ret = (Boolean)t;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, t);
 			invoker.Invoke(null);
 		}
@@ -647,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 == arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
@@ -658,7 +655,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = default(UnityEngine.Object);
 			var arg1 = default(UnityEngine.Object);
 			var ret = arg0 != arg1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}

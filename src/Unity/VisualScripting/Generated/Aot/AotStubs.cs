@@ -19,8 +19,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Only the static type matters here. With both operands typed as UnityEngine.Object,
             // the comparison binds to the operator declared on Object.
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             // The result is discarded because the point is for op_Equality(Object, Object) to
             // appear in compiled code. Unity's == also counts a destroyed object as equal to null,
             // so graphs get the same existence-aware result.
@@ -43,8 +43,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // This mirrors the equality stub for op_Inequality. It stays a separate stub so the !=
             // operator and its invoker are kept on their own.
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             // The type arguments match the equality invoker because != has the same shape: two
             // Object operands and a bool result.
@@ -57,7 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_UIDocument_op_Implicit()
         {
             // A single operand is enough here, because the conversion takes one Object.
-            Object a = null!;
+            Object a = null;
             // The explicit cast uses Object's implicit bool conversion. It is false for null and
             // for a destroyed object, which is how a graph tests whether something still exists.
             _ = (bool)a;
@@ -76,8 +76,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The body does not depend on the type in the method name. It references the same
             // Object operator and invoker instantiation as the other equality stubs.
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -89,8 +89,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The same Object inequality operator and invoker are referenced again here. Nothing
             // in the body ties it to UIDocument.
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -102,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // This is the same existence check as the other conversion stubs. Only the method name
             // differs.
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -112,8 +112,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_UIRenderer_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -123,8 +123,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_UIRenderer_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -134,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_StyleSheet_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -144,8 +144,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_StyleSheet_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -155,8 +155,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_StyleSheet_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -176,8 +176,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -187,8 +187,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -208,8 +208,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -219,8 +219,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -240,8 +240,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -251,8 +251,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -272,8 +272,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -283,8 +283,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -294,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_InputSystem_InputSystemEventSystem_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -304,8 +304,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_InputSystem_InputSystemEventSystem_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -315,8 +315,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_InputSystem_InputSystemEventSystem_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -333,7 +333,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // This keeps the bool conversion used to check whether the named component is still
             // present before a graph uses it.
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -343,8 +343,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_WheelCollider_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -354,8 +354,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_WheelCollider_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // For an asset, the bool conversion is false once it has been destroyed, just as it is
             // for scene objects.
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -377,8 +377,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Video_VideoClip_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -388,8 +388,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Video_VideoClip_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -409,8 +409,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -420,8 +420,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_WindZone_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -441,8 +441,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_WindZone_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -452,8 +452,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_WindZone_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Existence tests on bubble objects rely on this conversion. Without it in the build,
             // a graph asking whether a bubble still exists has no compiled code to call.
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -481,8 +481,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // This comparison keeps op_Equality, which graphs use to compare two bubble
             // references. A destroyed bubble compares equal to null.
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -494,8 +494,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // This keeps op_Inequality for bubble references, with the same destroyed-equals-null
             // behaviour as ==.
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -505,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void SmallBubbleScript_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -515,8 +515,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void SmallBubbleScript_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -526,8 +526,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void SmallBubbleScript_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -537,7 +537,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void BigPinkBubbleScript_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -547,8 +547,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void BigPinkBubbleScript_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -558,8 +558,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void BigPinkBubbleScript_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -573,7 +573,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void BackgroundScroller_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -583,8 +583,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void BackgroundScroller_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -594,8 +594,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void BackgroundScroller_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -608,7 +608,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ShootAnim_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -618,8 +618,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ShootAnim_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -629,8 +629,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ShootAnim_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -644,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ChatController_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -654,8 +654,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ChatController_op_Equality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             var i_op_Equality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Equality.Invoke(null, a, b);
@@ -665,8 +665,8 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ChatController_op_Inequality()
         {
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a != b;
             var i_op_Inequality = new StaticFunctionInvoker<Object, Object, bool>(null);
             i_op_Inequality.Invoke(null, a, b);
@@ -680,7 +680,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void DropdownSample_op_Implicit()
         {
-            Object a = null!;
+            Object a = null;
             _ = (bool)a;
             var i_op_Implicit_bool = new StaticFunctionInvoker<Object, bool>(null);
             i_op_Implicit_bool.Invoke(null, a);
@@ -692,8 +692,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The two Object operands bind == to UnityEngine.Object, so the comparison is
             // existence-aware here too.
-            Object a = null!;
-            Object b = null!;
+            Object a = null;
+            Object b = null;
             _ = a == b;
             // The same closed invoker type appears in every equality stub. Any one of them already
             // forces this instantiation, and each repeats it so the stub keeps its operator by
