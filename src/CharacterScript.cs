@@ -146,14 +146,14 @@ public class CharacterScript : MonoBehaviour
                     // small one.
                     if (holdDuration >= 1f)
                     {
-                        BigBubbleScript BigBubbleScriptComponent = Instantiate(bigBubblePrefab, spawnPoint.position, Quaternion.identity).GetComponent<BigBubbleScript>(); 
-                        BigBubbleScriptComponent.Launch(launchDirection);
+                        BigBubbleScript bigBubbleScript = Instantiate(bigBubblePrefab, spawnPoint.position, Quaternion.identity).GetComponent<BigBubbleScript>(); 
+                        bigBubbleScript.Launch(launchDirection);
                         holdDuration = 0f;
                     }
                     else if (holdDuration < 1f)
                     {
-                        SmallBubbleScript SmallBubbleScript = Instantiate(smallBubblePrefab, spawnPoint.position, Quaternion.identity).GetComponent<SmallBubbleScript>(); 
-                        SmallBubbleScript.Launch(launchDirection);
+                        SmallBubbleScript smallBubbleScript = Instantiate(smallBubblePrefab, spawnPoint.position, Quaternion.identity).GetComponent<SmallBubbleScript>(); 
+                        smallBubbleScript.Launch(launchDirection);
                         holdDuration = 0f;
                     }
                     else
